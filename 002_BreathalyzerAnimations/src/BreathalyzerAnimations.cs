@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Java.Interop;
 using Java.Lang;
 
