@@ -7,7 +7,7 @@ namespace Android.Gms.Maps.Utils.Clustering.View
 {
 	[Register("com/google/maps/android/clustering/view/DefaultClusterRenderer", DoNotGenerateAcw = true)]
 	[global::Java.Interop.JavaTypeParameters(new[] { "T extends com.google.maps.android.clustering.ClusterItem" })]
-	public partial class DefaultClusterRenderer : global::Java.Lang.Object, global::Android.Gms.Maps.Utils.Clustering.IClusterRenderer
+	public partial class DefaultClusterRenderer : global::Java.Lang.Object, global::Android.Gms.Maps.Utils.Clustering.View.IClusterRenderer
 	{
 		// Cached JNI class reference. It stays zero until class_ref first runs; FindClass fills it
 		// through the ref argument, so later reads skip the lookup.

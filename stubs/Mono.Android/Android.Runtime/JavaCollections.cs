@@ -15,8 +15,8 @@ namespace Android.Runtime
 		{
 		}
 
-		/// <summary>The Java collection's elements, as the Java side holds them.</summary>
-		internal ICollection Java => (ICollection) JavaVM.Resolve (Handle);
+		/// <summary>The Java collection's elements, as the Java side holds them (a List&lt;object&gt; or HashSet&lt;object&gt;).</summary>
+		internal ICollection<object> Java => (ICollection<object>) JavaVM.Resolve (Handle);
 
 		public int Count => Java.Count;
 		public bool IsSynchronized => false;

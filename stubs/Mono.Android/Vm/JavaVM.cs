@@ -281,6 +281,12 @@ namespace StandIn.Jvm
 						c.Fields [fa.Name] = f;
 					}
 				}
+				if (name == "java/lang/Object") {
+					// Object(), which every class reaches up its chain: a "()V" needs no <init> of its own.
+					var init = new JMethod (c, "<init>", "()V") { Impl = ((Action) ObjectInit).Method };
+					init.Id = NewId (init);
+					c.Methods ["<init>()V"] = init;
+				}
 				if (t.IsInterface) {
 					// A bound interface declares its methods by [Register].
 					foreach (var mi in t.GetMethods ()) {
@@ -297,6 +303,10 @@ namespace StandIn.Jvm
 				throw;
 			}
 			return c;
+		}
+
+		static void ObjectInit ()
+		{
 		}
 
 		static bool IsHelperBase (Type t)

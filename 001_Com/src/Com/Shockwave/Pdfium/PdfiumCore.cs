@@ -21,9 +21,10 @@ namespace Com.Shockwave.Pdfium
 		}
 
 		/// <summary>
-		/// Java.Lang.Object compares the runtime type with ThresholdType. For this exact type,
-		/// calls go non-virtually through this class. For a C# subclass, they dispatch virtually so
-		/// overrides are reached. Both properties must name PdfiumCore itself.
+		/// The members below compare the runtime type with ThresholdType. For this exact type, they
+		/// call virtually, and Java dispatches on the object's class. For a C# subclass, they call
+		/// this class's own Java method nonvirtually through ThresholdClass, so an override that calls
+		/// base does not come back into itself. Both properties must name PdfiumCore itself.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
@@ -48,6 +49,31 @@ namespace Com.Shockwave.Pdfium
 		/// IntPtr.Zero until assigned.
 		/// </summary>
 		static IntPtr id_ctor_Landroid_content_Context_;
+
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe PdfiumCore (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			// A C# subclass gets a Java peer of its own class, whose Java superclass is PdfiumCore.
+			if (GetType () != typeof (PdfiumCore)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+		}
 
 		/// <summary>
 		/// This stays null until the handler below first runs. After that it holds the same
@@ -87,6 +113,19 @@ namespace Com.Shockwave.Pdfium
 		/// </summary>
 		static IntPtr id_closeDocument_Lcom_shockwave_pdfium_PdfDocument_;
 
+		[Register ("closeDocument", "(Lcom/shockwave/pdfium/PdfDocument;)V", "GetCloseDocument_Lcom_shockwave_pdfium_PdfDocument_Handler")]
+		public virtual unsafe void CloseDocument (global::Com.Shockwave.Pdfium.PdfDocument p0)
+		{
+			if (id_closeDocument_Lcom_shockwave_pdfium_PdfDocument_ == IntPtr.Zero)
+				id_closeDocument_Lcom_shockwave_pdfium_PdfDocument_ = JNIEnv.GetMethodID (class_ref, "closeDocument", "(Lcom/shockwave/pdfium/PdfDocument;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_closeDocument_Lcom_shockwave_pdfium_PdfDocument_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "closeDocument", "(Lcom/shockwave/pdfium/PdfDocument;)V"), __args);
+		}
+
 		static Delegate cb_getDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_;
 #pragma warning disable 0169
 		static Delegate GetGetDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_Handler ()
@@ -113,11 +152,38 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_getDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_;
 
+		[Register ("getDocumentMeta", "(Lcom/shockwave/pdfium/PdfDocument;)Lcom/shockwave/pdfium/PdfDocument$Meta;", "GetGetDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_Handler")]
+		public virtual unsafe global::Com.Shockwave.Pdfium.PdfDocument.Meta GetDocumentMeta (global::Com.Shockwave.Pdfium.PdfDocument p0)
+		{
+			if (id_getDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_ == IntPtr.Zero)
+				id_getDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_ = JNIEnv.GetMethodID (class_ref, "getDocumentMeta", "(Lcom/shockwave/pdfium/PdfDocument;)Lcom/shockwave/pdfium/PdfDocument$Meta;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Shockwave.Pdfium.PdfDocument.Meta> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDocumentMeta_Lcom_shockwave_pdfium_PdfDocument_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Shockwave.Pdfium.PdfDocument.Meta> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDocumentMeta", "(Lcom/shockwave/pdfium/PdfDocument;)Lcom/shockwave/pdfium/PdfDocument$Meta;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
+
 		/// <summary>
 		/// Only a method ID is held for getNumFd. No connector delegate is declared for it
 		/// alongside the others.
 		/// </summary>
 		static IntPtr id_getNumFd_Landroid_os_ParcelFileDescriptor_;
+
+		/// <summary>
+		/// getNumFd is static in Java, so it is looked up with GetStaticMethodID and called on the
+		/// class. There is no override to reach.
+		/// </summary>
+		[Register ("getNumFd", "(Landroid/os/ParcelFileDescriptor;)I", "")]
+		public static unsafe int GetNumFd (global::Android.OS.ParcelFileDescriptor p0)
+		{
+			if (id_getNumFd_Landroid_os_ParcelFileDescriptor_ == IntPtr.Zero)
+				id_getNumFd_Landroid_os_ParcelFileDescriptor_ = JNIEnv.GetStaticMethodID (class_ref, "getNumFd", "(Landroid/os/ParcelFileDescriptor;)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return JNIEnv.CallStaticIntMethod (class_ref, id_getNumFd_Landroid_os_ParcelFileDescriptor_, __args);
+		}
 
 		static Delegate cb_getPageCount_Lcom_shockwave_pdfium_PdfDocument_;
 #pragma warning disable 0169
@@ -143,6 +209,19 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_getPageCount_Lcom_shockwave_pdfium_PdfDocument_;
 
+		[Register ("getPageCount", "(Lcom/shockwave/pdfium/PdfDocument;)I", "GetGetPageCount_Lcom_shockwave_pdfium_PdfDocument_Handler")]
+		public virtual unsafe int GetPageCount (global::Com.Shockwave.Pdfium.PdfDocument p0)
+		{
+			if (id_getPageCount_Lcom_shockwave_pdfium_PdfDocument_ == IntPtr.Zero)
+				id_getPageCount_Lcom_shockwave_pdfium_PdfDocument_ = JNIEnv.GetMethodID (class_ref, "getPageCount", "(Lcom/shockwave/pdfium/PdfDocument;)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPageCount_Lcom_shockwave_pdfium_PdfDocument_, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPageCount", "(Lcom/shockwave/pdfium/PdfDocument;)I"), __args);
+		}
+
 		static Delegate cb_getPageHeight_Lcom_shockwave_pdfium_PdfDocument_I;
 #pragma warning disable 0169
 		static Delegate GetGetPageHeight_Lcom_shockwave_pdfium_PdfDocument_IHandler ()
@@ -162,6 +241,20 @@ namespace Com.Shockwave.Pdfium
 #pragma warning restore 0169
 
 		static IntPtr id_getPageHeight_Lcom_shockwave_pdfium_PdfDocument_I;
+
+		[Register ("getPageHeight", "(Lcom/shockwave/pdfium/PdfDocument;I)I", "GetGetPageHeight_Lcom_shockwave_pdfium_PdfDocument_IHandler")]
+		public virtual unsafe int GetPageHeight (global::Com.Shockwave.Pdfium.PdfDocument p0, int p1)
+		{
+			if (id_getPageHeight_Lcom_shockwave_pdfium_PdfDocument_I == IntPtr.Zero)
+				id_getPageHeight_Lcom_shockwave_pdfium_PdfDocument_I = JNIEnv.GetMethodID (class_ref, "getPageHeight", "(Lcom/shockwave/pdfium/PdfDocument;I)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPageHeight_Lcom_shockwave_pdfium_PdfDocument_I, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPageHeight", "(Lcom/shockwave/pdfium/PdfDocument;I)I"), __args);
+		}
 
 		static Delegate cb_getPageHeightPoint_Lcom_shockwave_pdfium_PdfDocument_I;
 #pragma warning disable 0169
@@ -183,6 +276,20 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_getPageHeightPoint_Lcom_shockwave_pdfium_PdfDocument_I;
 
+		[Register ("getPageHeightPoint", "(Lcom/shockwave/pdfium/PdfDocument;I)I", "GetGetPageHeightPoint_Lcom_shockwave_pdfium_PdfDocument_IHandler")]
+		public virtual unsafe int GetPageHeightPoint (global::Com.Shockwave.Pdfium.PdfDocument p0, int p1)
+		{
+			if (id_getPageHeightPoint_Lcom_shockwave_pdfium_PdfDocument_I == IntPtr.Zero)
+				id_getPageHeightPoint_Lcom_shockwave_pdfium_PdfDocument_I = JNIEnv.GetMethodID (class_ref, "getPageHeightPoint", "(Lcom/shockwave/pdfium/PdfDocument;I)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPageHeightPoint_Lcom_shockwave_pdfium_PdfDocument_I, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPageHeightPoint", "(Lcom/shockwave/pdfium/PdfDocument;I)I"), __args);
+		}
+
 		static Delegate cb_getPageWidth_Lcom_shockwave_pdfium_PdfDocument_I;
 #pragma warning disable 0169
 		static Delegate GetGetPageWidth_Lcom_shockwave_pdfium_PdfDocument_IHandler ()
@@ -203,6 +310,20 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_getPageWidth_Lcom_shockwave_pdfium_PdfDocument_I;
 
+		[Register ("getPageWidth", "(Lcom/shockwave/pdfium/PdfDocument;I)I", "GetGetPageWidth_Lcom_shockwave_pdfium_PdfDocument_IHandler")]
+		public virtual unsafe int GetPageWidth (global::Com.Shockwave.Pdfium.PdfDocument p0, int p1)
+		{
+			if (id_getPageWidth_Lcom_shockwave_pdfium_PdfDocument_I == IntPtr.Zero)
+				id_getPageWidth_Lcom_shockwave_pdfium_PdfDocument_I = JNIEnv.GetMethodID (class_ref, "getPageWidth", "(Lcom/shockwave/pdfium/PdfDocument;I)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPageWidth_Lcom_shockwave_pdfium_PdfDocument_I, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPageWidth", "(Lcom/shockwave/pdfium/PdfDocument;I)I"), __args);
+		}
+
 		static Delegate cb_getPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_I;
 #pragma warning disable 0169
 		static Delegate GetGetPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_IHandler ()
@@ -222,6 +343,20 @@ namespace Com.Shockwave.Pdfium
 #pragma warning restore 0169
 
 		static IntPtr id_getPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_I;
+
+		[Register ("getPageWidthPoint", "(Lcom/shockwave/pdfium/PdfDocument;I)I", "GetGetPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_IHandler")]
+		public virtual unsafe int GetPageWidthPoint (global::Com.Shockwave.Pdfium.PdfDocument p0, int p1)
+		{
+			if (id_getPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_I == IntPtr.Zero)
+				id_getPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_I = JNIEnv.GetMethodID (class_ref, "getPageWidthPoint", "(Lcom/shockwave/pdfium/PdfDocument;I)I");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPageWidthPoint_Lcom_shockwave_pdfium_PdfDocument_I, __args);
+			else
+				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPageWidthPoint", "(Lcom/shockwave/pdfium/PdfDocument;I)I"), __args);
+		}
 
 		static Delegate cb_getTableOfContents_Lcom_shockwave_pdfium_PdfDocument_;
 #pragma warning disable 0169
@@ -246,6 +381,20 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_getTableOfContents_Lcom_shockwave_pdfium_PdfDocument_;
 
+		[Register ("getTableOfContents", "(Lcom/shockwave/pdfium/PdfDocument;)Ljava/util/List;", "GetGetTableOfContents_Lcom_shockwave_pdfium_PdfDocument_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Shockwave.Pdfium.PdfDocument.Bookmark> GetTableOfContents (global::Com.Shockwave.Pdfium.PdfDocument p0)
+		{
+			if (id_getTableOfContents_Lcom_shockwave_pdfium_PdfDocument_ == IntPtr.Zero)
+				id_getTableOfContents_Lcom_shockwave_pdfium_PdfDocument_ = JNIEnv.GetMethodID (class_ref, "getTableOfContents", "(Lcom/shockwave/pdfium/PdfDocument;)Ljava/util/List;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			// The java.util.List comes back wrapped as JavaList, whose items are the Bookmarks' managed peers.
+			if (((object) this).GetType () == ThresholdType)
+				return global::Android.Runtime.JavaList<global::Com.Shockwave.Pdfium.PdfDocument.Bookmark>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTableOfContents_Lcom_shockwave_pdfium_PdfDocument_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Android.Runtime.JavaList<global::Com.Shockwave.Pdfium.PdfDocument.Bookmark>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTableOfContents", "(Lcom/shockwave/pdfium/PdfDocument;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static Delegate cb_newDocument_Landroid_os_ParcelFileDescriptor_;
 #pragma warning disable 0169
 		static Delegate GetNewDocument_Landroid_os_ParcelFileDescriptor_Handler ()
@@ -269,6 +418,19 @@ namespace Com.Shockwave.Pdfium
 #pragma warning restore 0169
 
 		static IntPtr id_newDocument_Landroid_os_ParcelFileDescriptor_;
+
+		[Register ("newDocument", "(Landroid/os/ParcelFileDescriptor;)Lcom/shockwave/pdfium/PdfDocument;", "GetNewDocument_Landroid_os_ParcelFileDescriptor_Handler")]
+		public virtual unsafe global::Com.Shockwave.Pdfium.PdfDocument NewDocument (global::Android.OS.ParcelFileDescriptor p0)
+		{
+			if (id_newDocument_Landroid_os_ParcelFileDescriptor_ == IntPtr.Zero)
+				id_newDocument_Landroid_os_ParcelFileDescriptor_ = JNIEnv.GetMethodID (class_ref, "newDocument", "(Landroid/os/ParcelFileDescriptor;)Lcom/shockwave/pdfium/PdfDocument;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Shockwave.Pdfium.PdfDocument> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_newDocument_Landroid_os_ParcelFileDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Shockwave.Pdfium.PdfDocument> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newDocument", "(Landroid/os/ParcelFileDescriptor;)Lcom/shockwave/pdfium/PdfDocument;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static Delegate cb_newDocument_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -297,6 +459,26 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_newDocument_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_;
 
+		[Register ("newDocument", "(Landroid/os/ParcelFileDescriptor;Ljava/lang/String;)Lcom/shockwave/pdfium/PdfDocument;", "GetNewDocument_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Shockwave.Pdfium.PdfDocument NewDocument (global::Android.OS.ParcelFileDescriptor p0, string p1)
+		{
+			if (id_newDocument_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_ == IntPtr.Zero)
+				id_newDocument_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "newDocument", "(Landroid/os/ParcelFileDescriptor;Ljava/lang/String;)Lcom/shockwave/pdfium/PdfDocument;");
+			// The password goes as a new Java string, released once the call is done.
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Shockwave.Pdfium.PdfDocument> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_newDocument_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Shockwave.Pdfium.PdfDocument> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newDocument", "(Landroid/os/ParcelFileDescriptor;Ljava/lang/String;)Lcom/shockwave/pdfium/PdfDocument;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_openPage_Lcom_shockwave_pdfium_PdfDocument_I;
 #pragma warning disable 0169
 		static Delegate GetOpenPage_Lcom_shockwave_pdfium_PdfDocument_IHandler ()
@@ -322,6 +504,20 @@ namespace Com.Shockwave.Pdfium
 #pragma warning restore 0169
 
 		static IntPtr id_openPage_Lcom_shockwave_pdfium_PdfDocument_I;
+
+		[Register ("openPage", "(Lcom/shockwave/pdfium/PdfDocument;I)J", "GetOpenPage_Lcom_shockwave_pdfium_PdfDocument_IHandler")]
+		public virtual unsafe long OpenPage (global::Com.Shockwave.Pdfium.PdfDocument p0, int p1)
+		{
+			if (id_openPage_Lcom_shockwave_pdfium_PdfDocument_I == IntPtr.Zero)
+				id_openPage_Lcom_shockwave_pdfium_PdfDocument_I = JNIEnv.GetMethodID (class_ref, "openPage", "(Lcom/shockwave/pdfium/PdfDocument;I)J");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_openPage_Lcom_shockwave_pdfium_PdfDocument_I, __args);
+			else
+				return JNIEnv.CallNonvirtualLongMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openPage", "(Lcom/shockwave/pdfium/PdfDocument;I)J"), __args);
+		}
 
 		static Delegate cb_openPage_Lcom_shockwave_pdfium_PdfDocument_II;
 #pragma warning disable 0169
@@ -349,6 +545,23 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_openPage_Lcom_shockwave_pdfium_PdfDocument_II;
 
+		[Register ("openPage", "(Lcom/shockwave/pdfium/PdfDocument;II)[J", "GetOpenPage_Lcom_shockwave_pdfium_PdfDocument_IIHandler")]
+		public virtual unsafe long[] OpenPage (global::Com.Shockwave.Pdfium.PdfDocument p0, int p1, int p2)
+		{
+			if (id_openPage_Lcom_shockwave_pdfium_PdfDocument_II == IntPtr.Zero)
+				id_openPage_Lcom_shockwave_pdfium_PdfDocument_II = JNIEnv.GetMethodID (class_ref, "openPage", "(Lcom/shockwave/pdfium/PdfDocument;II)[J");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			// GetArray copies the Java long[] into a new managed array and, with TransferLocalRef, frees the
+			// local reference.
+			if (((object) this).GetType () == ThresholdType)
+				return (long[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_openPage_Lcom_shockwave_pdfium_PdfDocument_II, __args), JniHandleOwnership.TransferLocalRef, typeof (long));
+			else
+				return (long[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "openPage", "(Lcom/shockwave/pdfium/PdfDocument;II)[J"), __args), JniHandleOwnership.TransferLocalRef, typeof (long));
+		}
+
 		static Delegate cb_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIII;
 #pragma warning disable 0169
 		static Delegate GetRenderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIHandler ()
@@ -374,6 +587,25 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIII;
 
+		[Register ("renderPage", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/view/Surface;IIIII)V", "GetRenderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIHandler")]
+		public virtual unsafe void RenderPage (global::Com.Shockwave.Pdfium.PdfDocument p0, global::Android.Views.Surface p1, int p2, int p3, int p4, int p5, int p6)
+		{
+			if (id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIII == IntPtr.Zero)
+				id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIII = JNIEnv.GetMethodID (class_ref, "renderPage", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/view/Surface;IIIII)V");
+			JValue* __args = stackalloc JValue [7];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			__args [6] = new JValue (p6);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIII, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "renderPage", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/view/Surface;IIIII)V"), __args);
+		}
+
 		static Delegate cb_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZ;
 #pragma warning disable 0169
 		static Delegate GetRenderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZHandler ()
@@ -397,6 +629,26 @@ namespace Com.Shockwave.Pdfium
 #pragma warning restore 0169
 
 		static IntPtr id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZ;
+
+		[Register ("renderPage", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/view/Surface;IIIIIZ)V", "GetRenderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZHandler")]
+		public virtual unsafe void RenderPage (global::Com.Shockwave.Pdfium.PdfDocument p0, global::Android.Views.Surface p1, int p2, int p3, int p4, int p5, int p6, bool p7)
+		{
+			if (id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZ == IntPtr.Zero)
+				id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZ = JNIEnv.GetMethodID (class_ref, "renderPage", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/view/Surface;IIIIIZ)V");
+			JValue* __args = stackalloc JValue [8];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			__args [6] = new JValue (p6);
+			__args [7] = new JValue (p7);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_renderPage_Lcom_shockwave_pdfium_PdfDocument_Landroid_view_Surface_IIIIIZ, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "renderPage", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/view/Surface;IIIIIZ)V"), __args);
+		}
 
 		static Delegate cb_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIII;
 #pragma warning disable 0169
@@ -422,6 +674,25 @@ namespace Com.Shockwave.Pdfium
 
 		static IntPtr id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIII;
 
+		[Register ("renderPageBitmap", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/graphics/Bitmap;IIIII)V", "GetRenderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIHandler")]
+		public virtual unsafe void RenderPageBitmap (global::Com.Shockwave.Pdfium.PdfDocument p0, global::Android.Graphics.Bitmap p1, int p2, int p3, int p4, int p5, int p6)
+		{
+			if (id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIII == IntPtr.Zero)
+				id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIII = JNIEnv.GetMethodID (class_ref, "renderPageBitmap", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/graphics/Bitmap;IIIII)V");
+			JValue* __args = stackalloc JValue [7];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			__args [6] = new JValue (p6);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIII, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "renderPageBitmap", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/graphics/Bitmap;IIIII)V"), __args);
+		}
+
 		static Delegate cb_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZ;
 #pragma warning disable 0169
 		static Delegate GetRenderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZHandler ()
@@ -444,6 +715,26 @@ namespace Com.Shockwave.Pdfium
 #pragma warning restore 0169
 
 		static IntPtr id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZ;
+
+		[Register ("renderPageBitmap", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/graphics/Bitmap;IIIIIZ)V", "GetRenderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZHandler")]
+		public virtual unsafe void RenderPageBitmap (global::Com.Shockwave.Pdfium.PdfDocument p0, global::Android.Graphics.Bitmap p1, int p2, int p3, int p4, int p5, int p6, bool p7)
+		{
+			if (id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZ == IntPtr.Zero)
+				id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZ = JNIEnv.GetMethodID (class_ref, "renderPageBitmap", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/graphics/Bitmap;IIIIIZ)V");
+			JValue* __args = stackalloc JValue [8];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			__args [6] = new JValue (p6);
+			__args [7] = new JValue (p7);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_renderPageBitmap_Lcom_shockwave_pdfium_PdfDocument_Landroid_graphics_Bitmap_IIIIIZ, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "renderPageBitmap", "(Lcom/shockwave/pdfium/PdfDocument;Landroid/graphics/Bitmap;IIIIIZ)V"), __args);
+		}
 
 	}
 }

@@ -1,0 +1,10 @@
+// Stand-in for Play services' CameraPosition (com.google.android.gms.maps.model.CameraPosition): where the map's camera is.
+using Android.Runtime;
+
+namespace Android.Gms.Maps.Model
+{
+	[Register ("com/google/android/gms/maps/model/CameraPosition", DoNotGenerateAcw = true)]
+	public sealed class CameraPosition : Java.Lang.Object
+	{
+	}
+}
