@@ -1434,5 +1434,109 @@ namespace Android.Gms.Maps.Utils.Clustering
 				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRenderer", "(Lcom/google/maps/android/clustering/view/ClusterRenderer;)V"), __args);
 		}
 
+		#region "Event implementation for Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListener"
+		WeakReference weak_implementor_SetOnClusterClickListener;
+
+		public event EventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.ClusterClickEventArgs> ClusterClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterClickListener,
+						__CreateIOnClusterClickListenerImplementor,
+						SetOnClusterClickListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterClickListener,
+						Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListenerImplementor.__IsEmpty,
+						__v => SetOnClusterClickListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListenerImplementor __CreateIOnClusterClickListenerImplementor ()
+		{
+			return new Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterClickListenerImplementor (this);
+		}
+		#endregion
+
+		#region "Event implementation for Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListener"
+		WeakReference weak_implementor_SetOnClusterInfoWindowClickListener;
+
+		public event EventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.ClusterInfoWindowClickEventArgs> ClusterInfoWindowClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterInfoWindowClickListener,
+						__CreateIOnClusterInfoWindowClickListenerImplementor,
+						SetOnClusterInfoWindowClickListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterInfoWindowClickListener,
+						Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListenerImplementor.__IsEmpty,
+						__v => SetOnClusterInfoWindowClickListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListenerImplementor __CreateIOnClusterInfoWindowClickListenerImplementor ()
+		{
+			return new Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterInfoWindowClickListenerImplementor (this);
+		}
+		#endregion
+
+		#region "Event implementation for Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListener"
+		WeakReference weak_implementor_SetOnClusterItemClickListener;
+
+		public event EventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.ClusterItemClickEventArgs> ClusterItemClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterItemClickListener,
+						__CreateIOnClusterItemClickListenerImplementor,
+						SetOnClusterItemClickListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterItemClickListener,
+						Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListenerImplementor.__IsEmpty,
+						__v => SetOnClusterItemClickListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListenerImplementor __CreateIOnClusterItemClickListenerImplementor ()
+		{
+			return new Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemClickListenerImplementor (this);
+		}
+		#endregion
+
+		#region "Event implementation for Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListener"
+		WeakReference weak_implementor_SetOnClusterItemInfoWindowClickListener;
+
+		public event EventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.ClusterItemInfoWindowClickEventArgs> ClusterItemInfoWindowClick {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterItemInfoWindowClickListener,
+						__CreateIOnClusterItemInfoWindowClickListenerImplementor,
+						SetOnClusterItemInfoWindowClickListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListener, Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListenerImplementor> (
+						ref weak_implementor_SetOnClusterItemInfoWindowClickListener,
+						Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListenerImplementor.__IsEmpty,
+						__v => SetOnClusterItemInfoWindowClickListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListenerImplementor __CreateIOnClusterItemInfoWindowClickListenerImplementor ()
+		{
+			return new Android.Gms.Maps.Utils.Clustering.ClusterManager.IOnClusterItemInfoWindowClickListenerImplementor (this);
+		}
+		#endregion
+
 	}
 }

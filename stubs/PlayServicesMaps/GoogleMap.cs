@@ -1,5 +1,7 @@
-// Stand-in for Play services' GoogleMap (com.google.android.gms.maps.GoogleMap) and its listener interfaces.
+// Stand-in for Play services' GoogleMap (com.google.android.gms.maps.GoogleMap) and its listener interfaces:
+// a plain map that keeps its markers and its camera, and calls its listeners; no drawing, no animation.
 using System;
+using System.Collections.Generic;
 using Android.Gms.Maps.Model;
 using Android.Runtime;
 
@@ -10,6 +12,73 @@ namespace Android.Gms.Maps
 	[Register ("com/google/android/gms/maps/GoogleMap", DoNotGenerateAcw = true)]
 	public sealed class GoogleMap : Java.Lang.Object
 	{
+		readonly List<Marker> markers = new List<Marker> ();
+		IOnCameraChangeListener cameraChangeListener;
+		IOnMarkerClickListener markerClickListener;
+		IOnInfoWindowClickListener infoWindowClickListener;
+
+		GoogleMap (CameraPosition camera)
+		{
+			CameraPosition = camera;
+		}
+
+		/// <summary>The stand-in's own: a map whose camera starts there (an app gets its map from a MapView or MapFragment).</summary>
+		public static GoogleMap StandInNew (CameraPosition camera) => new GoogleMap (camera);
+
+		public CameraPosition CameraPosition { get; private set; }
+
+		/// <summary>The map's projection. The stand-in has no screen to project onto, so it holds nothing.</summary>
+		public Projection Projection => new Projection ();
+
+		/// <summary>The stand-in's own: the markers on the map, in the order they were added.</summary>
+		public IReadOnlyList<Marker> StandInMarkers => markers.ToArray ();
+
+		/// <summary>The marker whose info window is open (one at a time), or null.</summary>
+		internal Marker InfoWindowMarker { get; set; }
+
+		public Marker AddMarker (MarkerOptions options)
+		{
+			var marker = new Marker (this, options);
+			markers.Add (marker);
+			return marker;
+		}
+
+		internal void RemoveMarker (Marker marker)
+		{
+			markers.Remove (marker);
+			if (InfoWindowMarker == marker)
+				InfoWindowMarker = null;
+		}
+
+		/// <summary>Moves the camera at once, then tells the camera-change listener.</summary>
+		public void MoveCamera (CameraUpdate update)
+		{
+			CameraPosition = update.Position;
+			cameraChangeListener?.OnCameraChange (CameraPosition);
+		}
+
+		public void SetOnCameraChangeListener (IOnCameraChangeListener listener) => cameraChangeListener = listener;
+
+		public void SetOnMarkerClickListener (IOnMarkerClickListener listener) => markerClickListener = listener;
+
+		public void SetOnInfoWindowClickListener (IOnInfoWindowClickListener listener) => infoWindowClickListener = listener;
+
+		/// <summary>The stand-in's own: the user taps the marker. The marker-click listener gets it; when the listener
+		/// returns false (or there is none), the marker's info window opens.</summary>
+		public void StandInTapMarker (Marker marker)
+		{
+			if (markerClickListener == null || !markerClickListener.OnMarkerClick (marker))
+				marker.ShowInfoWindow ();
+		}
+
+		/// <summary>The stand-in's own: the user taps the marker's info window; when it is open, the info-window
+		/// listener gets the marker.</summary>
+		public void StandInTapInfoWindow (Marker marker)
+		{
+			if (marker.IsInfoWindowShown)
+				infoWindowClickListener?.OnInfoWindowClick (marker);
+		}
+
 		[Register ("com/google/android/gms/maps/GoogleMap$OnCameraChangeListener", "", "Android.Gms.Maps.GoogleMap/IOnCameraChangeListenerInvoker")]
 		public interface IOnCameraChangeListener : IJavaObject, IDisposable
 		{

@@ -6,5 +6,16 @@ namespace Android.Gms.Maps.Model
 	[Register ("com/google/android/gms/maps/model/CameraPosition", DoNotGenerateAcw = true)]
 	public sealed class CameraPosition : Java.Lang.Object
 	{
+		CameraPosition (LatLng target, float zoom)
+		{
+			Target = target;
+			Zoom = zoom;
+		}
+
+		public static CameraPosition FromLatLngZoom (LatLng target, float zoom) => new CameraPosition (target, zoom);
+
+		public LatLng Target { get; }
+
+		public float Zoom { get; }
 	}
 }
