@@ -24,7 +24,6 @@ namespace Android.Runtime
 		public static void DeleteGlobalRef (IntPtr jobject) => JavaVM.DeleteRef (jobject, true);
 		public static IntPtr NewLocalRef (IntPtr jobject) => JavaVM.NewRef (JavaVM.Resolve (jobject), false);
 		public static void DeleteLocalRef (IntPtr jobject) => JavaVM.DeleteRef (jobject, false);
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => ReferenceEquals (JavaVM.Resolve (ref1), JavaVM.Resolve (ref2));
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
@@ -45,8 +44,6 @@ namespace Android.Runtime
 				cachedJniClassHandle = FindClass (classname);
 			return cachedJniClassHandle;
 		}
-
-		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
 
 		public static IntPtr GetObjectClass (IntPtr jobject)
 		{
@@ -71,7 +68,6 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaVM.MethodId (kls, name, signature, false).Id;
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaVM.MethodId (kls, name, signature, true).Id;
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => JavaVM.FieldId (kls, name, signature, false).Id;
-		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => JavaVM.FieldId (kls, name, signature, true).Id;
 
 		// ------------------------------------------------------------ strings
 
@@ -118,8 +114,6 @@ namespace Android.Runtime
 				DeleteGlobalRef (array_ptr);
 			return result;
 		}
-
-		public static T[] GetArray<T> (IntPtr array_ptr) => (T[]) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
 		public static void CopyArray<T> (IntPtr src, T[] dest)
 		{

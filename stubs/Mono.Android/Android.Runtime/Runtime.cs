@@ -24,7 +24,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership
@@ -32,7 +31,6 @@ namespace Android.Runtime
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
 		TransferGlobalRef = 2,
-		DoNotRegister = 0x10,
 	}
 
 	public interface IJavaObject : IDisposable
@@ -52,8 +50,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] internal float f;
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
-
-		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }

@@ -68,8 +68,6 @@ namespace StandIn.Jvm
 
 		// ---------------------------------------------------------------- assemblies (rule 11)
 
-		internal static void EnsureStarted () { }
-
 		static void Scan (Assembly a)
 		{
 			lock (Gate) {
@@ -157,12 +155,6 @@ namespace StandIn.Jvm
 			lock (Gate)
 				if (refs.TryGetValue ((long) handle, out var r) && !r.Global)
 					refs.Remove ((long) handle);
-		}
-
-		internal static bool IsLocal (IntPtr handle)
-		{
-			lock (Gate)
-				return refs.TryGetValue ((long) handle, out var r) && !r.Global;
 		}
 
 		internal static IntPtr NewId (object member)
@@ -459,19 +451,6 @@ namespace StandIn.Jvm
 			var s = State (Resolve (handle));
 			lock (Gate)
 				s.Peer ??= peer;
-		}
-
-		internal static void ClearPeer (IntPtr handle, object peer)
-		{
-			object o;
-			lock (Gate)
-				o = refs.TryGetValue ((long) handle, out var r) ? r.Target : null;
-			if (o == null)
-				return;
-			var s = State (o);
-			lock (Gate)
-				if (s.Peer == peer)
-					s.Peer = null;
 		}
 
 		public static object PeerOf (object javaObject) => javaObject == null ? null : State (javaObject).Peer;
