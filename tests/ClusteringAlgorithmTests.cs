@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Android.Gms.Maps.Model;
 using Android.Gms.Maps.Utils.Clustering;
@@ -102,6 +103,27 @@ public class ClusteringAlgorithmTests
 		grid.ClearItems ();
 		Assert.Empty (grid.Items);
 		Assert.Empty (grid.GetClusters (5));
+	}
+
+	[MethodImpl (MethodImplOptions.NoInlining)]
+	static WeakReference GetAndDispose (IAlgorithm algorithm, double zoom)
+	{
+		var clusters = algorithm.GetClusters (zoom);
+		((IDisposable) clusters).Dispose ();
+		return new WeakReference (clusters);
+	}
+
+	[Fact]
+	public void Decorator_ClustersThatTheAppDisposes_AreReleased_AndServedAgainByANewPeer ()
+	{
+		var decorator = new PreCachingAlgorithmDecorator (new GridBasedAlgorithm ());
+		decorator.AddItems (NearAndFar ());
+		var disposed = GetAndDispose (decorator, 10);
+		GC.Collect ();
+		GC.WaitForPendingFinalizers ();
+		GC.Collect ();
+		Assert.False (disposed.IsAlive);
+		Assert.Equal (3, decorator.GetClusters (10).Count);
 	}
 
 	[Fact]

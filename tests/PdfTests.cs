@@ -14,6 +14,7 @@ using Xunit;
 // data/doc.pdf: pages of 200×100, 144×288 and 72×72 pt; page 1 is black in its bottom-left quarter and has
 // a blue Square annotation over its top-right quarter; an outline and an information dictionary.
 // data/locked.pdf: one page, user password "secret".
+// data/loop.pdf: one page; its outline items A and B, where B's next item is A again.
 public class PdfTests
 {
 	const int Black = unchecked ((int) 0xFF000000), White = -1, Blue = unchecked ((int) 0xFF0000FF);
@@ -85,6 +86,10 @@ public class PdfTests
 		var child = Assert.Single (toc [0].Children);
 		Assert.Equal (("Section 1.1", 1L, false), (child.Title, child.PageIdx, child.HasChildren));
 		Assert.Empty (toc [1].Children);
+		// An outline that loops back on itself ends at the first item seen again.
+		var loop = System.Threading.Tasks.Task.Run (() => core.GetTableOfContents (core.NewDocument (Open ("loop.pdf"))));
+		Assert.True (loop.Wait (10000), "getTableOfContents did not return");
+		Assert.Equal (new [] { "A", "B" }, loop.Result.Select (b => b.Title));
 	}
 
 	[Theory]

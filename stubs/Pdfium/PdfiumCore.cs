@@ -153,19 +153,20 @@ namespace Replacement.Pdfium
 		List<object> GetTableOfContents (PdfDocument doc)
 		{
 			lock (Native.Gate)
-				return Bookmarks (doc.Doc, IntPtr.Zero);
+				return Bookmarks (doc.Doc, IntPtr.Zero, new HashSet<IntPtr> ());
 		}
 
-		/// <summary>The children of an outline item (of the outline's root for IntPtr.Zero), each with its own children.</summary>
-		static List<object> Bookmarks (IntPtr doc, IntPtr parent)
+		/// <summary>The children of an outline item (of the outline's root for IntPtr.Zero), each with its own children;
+		/// an item already seen ends the walk, as an outline that loops back on itself would never end.</summary>
+		static List<object> Bookmarks (IntPtr doc, IntPtr parent, HashSet<IntPtr> seen)
 		{
 			var list = new List<object> ();
-			for (var item = Native.FPDFBookmark_GetFirstChild (doc, parent); item != IntPtr.Zero; item = Native.FPDFBookmark_GetNextSibling (doc, item)) {
+			for (var item = Native.FPDFBookmark_GetFirstChild (doc, parent); item != IntPtr.Zero && seen.Add (item); item = Native.FPDFBookmark_GetNextSibling (doc, item)) {
 				var bookmark = new PdfDocument.Bookmark {
 					Title = Native.BookmarkTitle (item),
 					PageIdx = Native.FPDFDest_GetDestPageIndex (doc, Native.FPDFBookmark_GetDest (doc, item)),
 				};
-				bookmark.Children.AddRange (Bookmarks (doc, item));
+				bookmark.Children.AddRange (Bookmarks (doc, item, seen));
 				list.Add (bookmark);
 			}
 			return list;

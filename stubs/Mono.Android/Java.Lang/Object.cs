@@ -66,8 +66,14 @@ namespace Java.Lang
 			GC.SuppressFinalize (this);
 		}
 
+		/// <summary>Ends the peer's global reference, as Mono.Android does; the Java object lives on while Java holds it.</summary>
 		protected virtual void Dispose (bool disposing)
 		{
+			if (handle == IntPtr.Zero)
+				return;
+			JavaVM.ForgetPeer (handle, this);
+			JNIEnv.DeleteGlobalRef (handle);
+			handle = IntPtr.Zero;
 		}
 	}
 

@@ -24,7 +24,7 @@ namespace StandIn.Jvm
 			foreach (var v in values)
 				if (v.Name == name)
 					return v;
-			throw new Java.Lang.IllegalArgumentException ($"No enum constant {JavaVM.ClassForType (typeof (T)).Name.Replace ('/', '.')}.{name}");
+			throw new Java.Lang.IllegalArgumentException ($"No enum constant {JavaVM.ClassForType (typeof (T)).Name.Replace ('/', '.').Replace ('$', '.')}.{name}");
 		}
 	}
 }

@@ -453,6 +453,16 @@ namespace StandIn.Jvm
 				s.Peer ??= peer;
 		}
 
+		/// <summary>Java.Lang.Object.Dispose: the Java object forgets that peer (a host object stays its own).</summary>
+		internal static void ForgetPeer (IntPtr handle, object peer)
+		{
+			var o = Resolve (handle);
+			var s = State (o);
+			lock (Gate)
+				if (s.Peer == peer && o != peer)
+					s.Peer = null;
+		}
+
 		public static object PeerOf (object javaObject) => javaObject == null ? null : State (javaObject).Peer;
 
 		/// <summary>Java.Lang.Object.GetObject: the managed peer, or a new one of the registered type that fits.</summary>
