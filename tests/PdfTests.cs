@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
@@ -79,7 +80,7 @@ public class PdfTests
 	}
 
 	[Fact]
-	public void ReadsTheNestedTableOfContents ()
+	public async Task ReadsTheNestedTableOfContents ()
 	{
 		var toc = core.GetTableOfContents (core.NewDocument (Open ("doc.pdf")));
 		Assert.Equal (new [] { ("Chapter 1", 0L, true), ("Chapter 2", 2L, false) }, toc.Select (b => (b.Title, b.PageIdx, b.HasChildren)));
@@ -87,9 +88,9 @@ public class PdfTests
 		Assert.Equal (("Section 1.1", 1L, false), (child.Title, child.PageIdx, child.HasChildren));
 		Assert.Empty (toc [1].Children);
 		// An outline that loops back on itself ends at the first item seen again.
-		var loop = System.Threading.Tasks.Task.Run (() => core.GetTableOfContents (core.NewDocument (Open ("loop.pdf"))));
-		Assert.True (loop.Wait (10000), "getTableOfContents did not return");
-		Assert.Equal (new [] { "A", "B" }, loop.Result.Select (b => b.Title));
+		var loop = Task.Run (() => core.GetTableOfContents (core.NewDocument (Open ("loop.pdf"))));
+		Assert.Same (loop, await Task.WhenAny (loop, Task.Delay (10000)));
+		Assert.Equal (new [] { "A", "B" }, (await loop).Select (b => b.Title));
 	}
 
 	[Theory]
