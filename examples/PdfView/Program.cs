@@ -1,4 +1,4 @@
-// Example: opens a PDF through PdfiumCore (001_Com), prints its page count, each page's size in points and in
+// Example: opens a PDF through PdfiumCore (AndroidPDFView), prints its page count, each page's size in points and in
 // pixels, its meta fields and its table of contents, and renders page 1 into a PNG through RenderPageBitmap.
 // Usage: dotnet run --project examples/PdfView -- <file.pdf> [password] [out.png]
 using System;

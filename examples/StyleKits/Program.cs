@@ -1,4 +1,4 @@
-// Example: draws every StyleKit drawing of 002_BreathalyzerAnimations at the given progress, one PNG each,
+// Example: draws every StyleKit drawing of BreathalyzerAnimations at the given progress, one PNG each,
 // and prints ResizingBehaviorApply of a 100×50 rect into a 300×300 target for each ResizingBehavior.
 // Usage: dotnet run --project examples/StyleKits -- <out-dir> <progress 0..1>
 using System;
