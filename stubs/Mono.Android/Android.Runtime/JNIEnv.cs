@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android's Android.Runtime.JNIEnv: references, classes, ids, strings, arrays and
 // peer creation, served by the in-process VM (StandIn.Jvm.JavaVM).
 using System;
-using System.Collections.Generic;
 using StandIn.Jvm;
 
 namespace Android.Runtime
@@ -12,10 +11,9 @@ namespace Android.Runtime
 
 		static IntPtr Obj (object javaValue) => JavaVM.NewRef (javaValue, false);
 
-		static unsafe object[] A (IntPtr jmethod, JValue* parms)
+		static unsafe object[] Args (IntPtr jmethod, JValue* parms)
 		{
-			var m = JavaVM.FromId<JMethod> (jmethod);
-			return JavaVM.Args (m.Sig, parms);
+			return JavaVM.Args (JavaVM.FromId<JMethod> (jmethod).Sig, parms);
 		}
 
 		// ------------------------------------------------------------ references
@@ -137,7 +135,7 @@ namespace Android.Runtime
 			}
 		}
 
-		// ------------------------------------------------------------ creation (rule 6)
+		// ------------------------------------------------------------ creation
 
 		/// <summary>Allocates the Java peer of a managed type: its bound class, or the class made for a managed subclass.</summary>
 		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
@@ -172,8 +170,7 @@ namespace Android.Runtime
 
 		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 		{
-			var sig = Signature.Parse (jniCtorSignature);
-			var args = JavaVM.Args (sig, constructorParameters);
+			var args = JavaVM.Args (Signature.Parse (jniCtorSignature), constructorParameters);
 			JavaVM.FromManaged (() => { JavaVM.Construct (JavaVM.Resolve (instance), jniCtorSignature, args); return null; });
 		}
 
@@ -186,7 +183,7 @@ namespace Android.Runtime
 		public static unsafe void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
 		{
 			var m = JavaVM.FromId<JMethod> (constructorId);
-			var args = A (constructorId, constructorParameters);
+			var args = Args (constructorId, constructorParameters);
 			JavaVM.FromManaged (() => JavaVM.Invoke (m, JavaVM.Resolve (instance), args));
 		}
 

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's JavaCollection, JavaSet and JavaList<T>: managed views of
-// java.util collections held by the VM stand-in, and copies of managed collections into Java (rule 9).
+// java.util collections held by the VM stand-in, and copies of managed collections into Java.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -96,7 +96,7 @@ namespace Java.Interop
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
-			InstanceMethods = new JniInstanceMethods (this);
+			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods (this);
 			StaticFields = new JniStaticFields (this);
 		}
@@ -127,9 +127,7 @@ namespace Java.Interop
 
 	public sealed class JniInstanceMethods
 	{
-		readonly JniPeerMembers members;
-
-		internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
+		internal JniInstanceMethods () { }
 
 		public unsafe JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{

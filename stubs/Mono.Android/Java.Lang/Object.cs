@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Java.Lang.Object, Java.Lang.Enum and Java.Lang.Throwable with the
-// Java exceptions that the VM stand-in throws (DESIGN.md rules 3, 6-8).
+// Java exceptions that the VM stand-in throws.
 using System;
 using Android.Runtime;
 using Java.Interop;

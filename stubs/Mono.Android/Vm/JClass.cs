@@ -1,5 +1,5 @@
 // Stand-in: the classes, methods and fields of the in-process Java VM that stands in for
-// Android's Java runtime (DESIGN.md rules 2-4).
+// Android's Java runtime.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -117,14 +117,6 @@ namespace StandIn.Jvm
 		internal IntPtr Id { get; set; }
 
 		internal object Get (object target) => Member is FieldInfo f ? f.GetValue (target) : ((PropertyInfo) Member).GetValue (target);
-
-		internal void Set (object target, object value)
-		{
-			if (Member is FieldInfo f)
-				f.SetValue (target, value);
-			else
-				((PropertyInfo) Member).SetValue (target, value);
-		}
 	}
 
 	/// <summary>A parsed method descriptor: one JNI type string a parameter, and the return type.</summary>

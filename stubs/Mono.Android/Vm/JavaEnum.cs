@@ -1,4 +1,4 @@
-// Stand-in: the Java side of a Java enum constant, for the Java-side replacements (DESIGN.md rule 10).
+// Stand-in: the Java side of a Java enum constant, for the Java-side replacements.
 using System.Collections.Generic;
 
 namespace StandIn.Jvm

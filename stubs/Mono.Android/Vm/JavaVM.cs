@@ -1,6 +1,6 @@
 // Stand-in: the in-process Java VM behind this runtime stand-in's JNIEnv and JniPeerMembers.
 // It keeps references, Java classes (from the Java-side replacements, the host types and the
-// managed subclasses), the managed peers, and dispatches every call (DESIGN.md rules 1-12).
+// managed subclasses), the managed peers, and dispatches every call.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -66,7 +66,7 @@ namespace StandIn.Jvm
 		/// <summary>The JNIEnv* that connectors receive.</summary>
 		public static IntPtr Env { get; } = new IntPtr (0x7e57);
 
-		// ---------------------------------------------------------------- assemblies (rule 11)
+		// ---------------------------------------------------------------- assemblies
 
 		static void Scan (Assembly a)
 		{
@@ -102,8 +102,7 @@ namespace StandIn.Jvm
 					Assembly.Load (lib.AssemblyName);
 			}
 			// The Xamarin.Android runtime calls each binding assembly's type registrations at start.
-			var reg_packages = a.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-			reg_packages?.Invoke (null, null);
+			a.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (null, null);
 		}
 
 		internal static void RegisterPackages (string[] names, Converter<string, Type>[] lookups)
@@ -113,7 +112,7 @@ namespace StandIn.Jvm
 					packages.Add ((names [i], lookups [i]));
 		}
 
-		// ---------------------------------------------------------------- references (rule 1)
+		// ---------------------------------------------------------------- references
 
 		public static IntPtr NewRef (object target, bool global)
 		{
@@ -131,7 +130,7 @@ namespace StandIn.Jvm
 			if (handle == IntPtr.Zero)
 				return null;
 			lock (Gate) {
-				if (!refs.TryGetValue ((long) handle, out var r))
+				if (!refs.TryGetValue (handle, out var r))
 					throw new InvalidOperationException ($"JNI ERROR: 0x{(long) handle:x} is not a live reference (deleted, or never made).");
 				return r.Target;
 			}
@@ -142,19 +141,19 @@ namespace StandIn.Jvm
 			if (handle == IntPtr.Zero)
 				return;
 			lock (Gate) {
-				if (!refs.TryGetValue ((long) handle, out var r))
+				if (!refs.TryGetValue (handle, out var r))
 					throw new InvalidOperationException ($"JNI ERROR: 0x{(long) handle:x} is not a live reference (deleted, or never made).");
 				if (r.Global != global)
 					throw new InvalidOperationException ($"JNI ERROR: 0x{(long) handle:x} is a {(r.Global ? "global" : "local")} reference.");
-				refs.Remove ((long) handle);
+				refs.Remove (handle);
 			}
 		}
 
 		internal static void TryDeleteLocal (IntPtr handle)
 		{
 			lock (Gate)
-				if (refs.TryGetValue ((long) handle, out var r) && !r.Global)
-					refs.Remove ((long) handle);
+				if (refs.TryGetValue (handle, out var r) && !r.Global)
+					refs.Remove (handle);
 		}
 
 		internal static IntPtr NewId (object member)
@@ -169,12 +168,12 @@ namespace StandIn.Jvm
 		internal static T FromId<T> (IntPtr id) where T : class
 		{
 			lock (Gate)
-				if (ids.TryGetValue ((long) id, out var m) && m is T t)
+				if (ids.TryGetValue (id, out var m) && m is T t)
 					return t;
 			throw new InvalidOperationException ($"JNI ERROR: 0x{(long) id:x} is not a {typeof (T).Name} id.");
 		}
 
-		// ---------------------------------------------------------------- classes (rules 2, 3)
+		// ---------------------------------------------------------------- classes
 
 		/// <summary>The class of that JNI name, or null.</summary>
 		public static JClass FindClass (string name)
@@ -195,10 +194,10 @@ namespace StandIn.Jvm
 						return Define (name, "java/lang/Object", false);
 					string rest = b.Substring (sep + 1);
 					if (b [sep] == '=') {
-						var i = Define (name, null, true);
+						var iface = Define (name, null, true);
 						if (rest.Length > 0)
-							i.Interfaces = new [] { Require (rest) };
-						return i;
+							iface.Interfaces = new [] { Require (rest) };
+						return iface;
 					}
 					var k = Define (name, "java/lang/Object", false);
 					k.Interfaces = new [] { Require (rest) };
@@ -328,7 +327,7 @@ namespace StandIn.Jvm
 		}
 
 		/// <summary>The Java class of a managed subclass (its Android Callable Wrapper): managed overrides and
-		/// interface implementations go through their connectors (rule 4).</summary>
+		/// interface implementations go through their connectors.</summary>
 		static JClass Acw (Type mt)
 		{
 			lock (Gate) {
@@ -394,7 +393,7 @@ namespace StandIn.Jvm
 
 		public static string JniNameOf (Type t) => ClassForType (t).Name;
 
-		// ---------------------------------------------------------------- objects and peers (rules 6, 7)
+		// ---------------------------------------------------------------- objects and peers
 
 		static ObjState State (object o) => states.GetValue (o, _ => new ObjState ());
 
@@ -579,7 +578,7 @@ namespace StandIn.Jvm
 			return o;
 		}
 
-		// ---------------------------------------------------------------- calls (rules 4, 5, 8)
+		// ---------------------------------------------------------------- calls
 
 		/// <summary>A virtual call: dispatched on the object's runtime class, so managed overrides and implementations run.</summary>
 		public static object Call (object target, string name, string descriptor, params object[] args)
@@ -691,15 +690,15 @@ namespace StandIn.Jvm
 
 		internal static object Virtual (IntPtr self, IntPtr methodId, object[] args)
 		{
-			var id = FromId<JMethod> (methodId);
-			return FromManaged (() => Call (Resolve (self), id.Name, id.Descriptor, args));
+			var called = FromId<JMethod> (methodId);
+			return FromManaged (() => Call (Resolve (self), called.Name, called.Descriptor, args));
 		}
 
 		internal static object Nonvirtual (IntPtr self, IntPtr cls, IntPtr methodId, object[] args)
 		{
-			var id = FromId<JMethod> (methodId);
+			var called = FromId<JMethod> (methodId);
 			var c = (JClass) Resolve (cls);
-			var m = c.FindMethod (id.Name, id.Descriptor) ?? throw new Java.Lang.NoSuchMethodError (id.Name + id.Descriptor);
+			var m = c.FindMethod (called.Name, called.Descriptor) ?? throw new Java.Lang.NoSuchMethodError (called.Name + called.Descriptor);
 			var o = Resolve (self) ?? throw new Java.Lang.NullPointerException ();
 			return FromManaged (() => Invoke (m, o, args));
 		}
