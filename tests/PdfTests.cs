@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
@@ -68,7 +67,7 @@ public class PdfTests
 	{
 		var surface = new Surface (60, 40);
 		core.RenderPage (core.NewDocument (Open ("doc.pdf")), surface, 0, 10, 5, 40, 20);
-		Assert.Equal (new [] { Black, White, White }, new [] { (20, 20), (40, 20), (5, 30) }.Select (p => surface.StandInPixels [p.Item2 * 60 + p.Item1]));
+		Assert.Equal (new [] { Black, White, White }, new [] { (20, 20), (40, 20), (5, 30) }.Select (p => surface.StandInPixels [p.Item2 * surface.StandInWidth + p.Item1]));
 	}
 
 	[Fact]

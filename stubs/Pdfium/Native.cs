@@ -48,7 +48,7 @@ namespace Replacement.Pdfium
 			return error switch {
 				2 => "File not found or could not be opened",
 				3 => "File not in PDF format or corrupted",
-				4 => "Password required or incorrect password",
+				FPDF_ERR_PASSWORD => "Password required or incorrect password",
 				5 => "Unsupported security scheme",
 				6 => "Page not found or content error",
 				_ => "Unknown error",

@@ -26,7 +26,7 @@ namespace Replacement.Pdfium
 		{
 			var doc = new PdfDocument ();
 			long length;
-			using (var file = new SafeFileHandle ((IntPtr) fd.Fd, false)) {
+			using (var file = new SafeFileHandle (fd.Fd, false)) {
 				length = RandomAccess.GetLength (file);
 				doc.data = Marshal.AllocHGlobal ((IntPtr) length);
 				var bytes = new Span<byte> ((void*) doc.data, (int) length);

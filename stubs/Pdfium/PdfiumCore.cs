@@ -45,7 +45,7 @@ namespace Replacement.Pdfium
 		long OpenPage (PdfDocument doc, int index)
 		{
 			lock (Native.Gate)
-				return (long) doc.Page (index);
+				return doc.Page (index);
 		}
 
 		[JavaMethod ("openPage", "(Lcom/shockwave/pdfium/PdfDocument;II)[J")]
@@ -54,7 +54,7 @@ namespace Replacement.Pdfium
 			var pages = new long [toIndex - fromIndex + 1];
 			lock (Native.Gate)
 				for (int i = fromIndex; i <= toIndex; i++)
-					pages [i - fromIndex] = (long) doc.Page (i);
+					pages [i - fromIndex] = doc.Page (i);
 			return pages;
 		}
 

@@ -19,7 +19,6 @@ namespace StandIn.StyleKits
 		static readonly RectF SyncFrame = new RectF (0, 0, 240, 60);
 
 		const int BluetoothBlue = unchecked ((int) 0xFF0082FC);
-		const int White = unchecked ((int) 0xFFFFFFFF);
 		const int ScanBackground = unchecked ((int) 0xFFE3F2FD);
 		const int ScanRing = unchecked ((int) 0xFF90CAF9);
 		const int ScanBeam = unchecked ((int) 0xFF42A5F5);
@@ -53,7 +52,7 @@ namespace StandIn.StyleKits
 			rune.LineTo (50, 18);
 			rune.LineTo (68, 34);
 			rune.LineTo (32, 68);
-			canvas.DrawPath (rune, Stroke (White, 7, true));
+			canvas.DrawPath (rune, Stroke (Color.White, 7, true));
 		}
 
 		[JavaMethod ("drawBluetoothScan", "(" + C + "F)V")]
