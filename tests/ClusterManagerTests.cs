@@ -1,4 +1,4 @@
-// Tests of the clustering library (003) on a map: ClusterManager, DefaultClusterRenderer, clicks and events, an
+// Tests of the clustering library on a map: ClusterManager, DefaultClusterRenderer, clicks and events, an
 // app's renderers and algorithm, through the binding's API.
 using System.Collections;
 using System.Collections.Generic;
@@ -211,9 +211,9 @@ public class ClusterManagerTests
 		manager.ClusterItemInfoWindowClick += (sender, e) => item = e.P0;
 		manager.ClusterItemClick += (sender, e) => e.Handled = false;
 		// A handler that is removed again leaves no listener: the click is not handled.
-		System.EventHandler<ClusterManager.ClusterClickEventArgs> handled = (sender, e) => { };
-		manager.ClusterClick += handled;
-		manager.ClusterClick -= handled;
+		System.EventHandler<ClusterManager.ClusterClickEventArgs> handler = (sender, e) => { };
+		manager.ClusterClick += handler;
+		manager.ClusterClick -= handler;
 
 		var clusterMarker = Titled (map, "6");
 		map.StandInTapMarker (clusterMarker);

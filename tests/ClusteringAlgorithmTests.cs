@@ -1,4 +1,4 @@
-// Tests of the clustering library (003): its algorithms, StaticCluster and projection, through the binding's API.
+// Tests of the clustering library: its algorithms, StaticCluster and projection, through the binding's API.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

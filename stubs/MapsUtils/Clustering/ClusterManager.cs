@@ -113,8 +113,7 @@ namespace MapsUtils.Clustering
 		[JavaMethod ("setRenderer", "(Lcom/google/maps/android/clustering/view/ClusterRenderer;)V")]
 		public void SetRenderer (object newRenderer)
 		{
-			object none = null;
-			HandListeners (none, none, none, none);
+			HandListeners (null, null, null, null);
 			JavaVM.Call (renderer, "onRemove", "()V");
 			renderer = newRenderer;
 			JavaVM.Call (renderer, "onAdd", "()V");
@@ -170,7 +169,7 @@ namespace MapsUtils.Clustering
 				this.manager = manager;
 			}
 
-			/// <summary>AsyncTask.execute as the AsyncTask stand-in runs it: at once, on the calling thread (DESIGN.md rule 12).</summary>
+			/// <summary>AsyncTask.execute as the AsyncTask stand-in runs it: at once, on the calling thread.</summary>
 			internal void Execute (float zoom)
 			{
 				object[] zooms = { zoom };
@@ -179,9 +178,9 @@ namespace MapsUtils.Clustering
 			}
 
 			[JavaMethod ("doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;")]
-			public object DoInBackground (object[] zoom)
+			public object DoInBackground (object[] zooms)
 			{
-				return JavaVM.Call (manager.algorithm, "getClusters", "(D)Ljava/util/Set;", (double) (float) zoom [0]);
+				return JavaVM.Call (manager.algorithm, "getClusters", "(D)Ljava/util/Set;", (double) (float) zooms [0]);
 			}
 		}
 	}
